@@ -141,8 +141,8 @@ namespace cdn_api
 		public static extern int XLNowyZasobCzynnoscTechnologia(int _lSesjaID, [In, Out] XLProdTechnologiaZasobInfo_20220 _lProdTechnologiaZasobInfo);
 
 		/// <summary>
-		/// Takes only a document ID. Its counterpart at line 815 takes the element structure and no
-		/// document ID.
+		/// Takes only a document ID. Its counterpart XLDodajPozycjeDoKolejki takes the element
+		/// structure and no document ID.
 		/// </summary>
 		[DllImport ("cdn_api.dll")]
 		public static extern int XLDodajPozycjeZKolejki(int _lDokumentID);
